@@ -188,12 +188,11 @@ public class global : MonoBehaviour
 			return x.ToString("0", CultureInfo.InvariantCulture);
 		}
 		int word = 0;
-		while (word < numberWords.Length - 1 && x >= Math.Pow(1000, word + 3))
+		while (word < numberWords.Length - 1 && Math.Round(x / Math.Pow(1000, word + 2), 3) >= 1000)
 		{
 			word++;
 		}
-		double scaled = x / Math.Pow(1000, word + 2);
-		return scaled.ToString("0.000", CultureInfo.InvariantCulture) + " " + numberWords[word];
+		return (x / Math.Pow(1000, word + 2)).ToString("0.000", CultureInfo.InvariantCulture) + " " + numberWords[word];
 	}
 
 	/// <summary>
@@ -227,6 +226,7 @@ public class global : MonoBehaviour
 		instaEventVid = new InterstitialAd("instaEventVid");
 		instaEventVid.OnAdClosed += videoClosed;
 		ReloadFreeInstaVideo();
+		display();
 	}
 
 	static long framesUntilNextEvent()

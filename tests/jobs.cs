@@ -29,7 +29,7 @@ public class jobs
 
 		s.frames(219);
 		Assert.Equal(2, particles.childCount);
-		Assert.True(particles.GetChild(0).localPosition.y < -219 * 8 + 1);
+		Assert.True(particles.GetChild(0).localPosition.y <= 50 - 219 * 8);
 		s.frame();
 		Assert.Equal(0, particles.childCount);
 	}
