@@ -328,7 +328,7 @@ public class jobs
 		Assert.False(s.active("RedeemedOverlay"));
 		Assert.True(s.active("NotRedeemedOverlay"));
 		s.pressAll("NotRedeemedOkBTN");
-		s.type("PromoField", "awsumpromo");
+		s.type("PromoField", "nosuchcode");
 		s.pressAll("RedeemBTN");
 		Assert.True(s.active("NotRedeemedOverlay"));
 		Assert.Equal(1, global.amtEventsSpawnable);

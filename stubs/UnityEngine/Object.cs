@@ -48,6 +48,7 @@ namespace UnityEngine
 			foreach (Transform child in go.transform.children.ToArray())
 				Destroy(child.gameObject);
 			go.transform.parent = null;
+			go.activeSelf = false;
 			GameObject.all.Remove(go);
 		}
 	}
