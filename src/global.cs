@@ -36,7 +36,7 @@ public class global : MonoBehaviour
 	public static int ascBGrate, ascBGtime, ascAchievement, ascUpgradePercentage, ascEventRate, ascTapRate, ascDoubleTaps;
 	public static long ascEventTime;
 	// The texts stop at BGtime 7 and event time 4, and double taps reach every tap at 10; at BGrate 9
-	// all the production while closed is kept.
+	// all the production while closed is kept; the other upgrades stop at 5.
 	public static int MAXascBGrate = 9, MAXascBGtime = 7, MAXascAchievement = 5, MAXascUpgradePercentage = 5, MAXascEventRate = 4, MAXascTapRate = 5, MAXascDoubleTaps = 10;
 	public static long MAXascEventTime = 4;
 	public static double ascPoints;
