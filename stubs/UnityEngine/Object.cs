@@ -2,7 +2,6 @@
 // and transforms, with only the members that the game's scripts and the start call.
 using System;
 using System.Collections.Generic;
-using System.Reflection;
 
 namespace UnityEngine
 {
@@ -110,19 +109,6 @@ namespace UnityEngine
 		public T[] GetComponents<T>()
 		{
 			return components.FindAll(c => c is T).ConvertAll(c => (T)(object)c).ToArray();
-		}
-
-		/// <summary>
-		/// Calls the method of that name, public or not, on every MonoBehaviour of this object.
-		/// </summary>
-		public void SendMessage(string methodName, params object[] args)
-		{
-			foreach (Component c in components.ToArray())
-			{
-				MethodInfo m = c.GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
-				if (c is MonoBehaviour && m != null)
-					m.Invoke(c, args);
-			}
 		}
 	}
 
