@@ -28,7 +28,7 @@ public static class program
 				else if (words[0] != "press" && words[0] != "type" && words[0] != "")
 					Console.WriteLine("commands: tap X Y, press NAME, type NAME TEXT, frames N, show, quit");
 			}
-			catch (Exception e) when (e is FormatException || e is IndexOutOfRangeException)
+			catch (Exception e) when (e is FormatException || e is OverflowException || e is IndexOutOfRangeException)
 			{
 				Console.WriteLine("commands: tap X Y, press NAME, type NAME TEXT, frames N, show, quit");
 			}

@@ -399,6 +399,8 @@ public class global : MonoBehaviour
 		{
 			PlayerPrefs.SetString(key, Convert.ToDouble(typeof(global).GetField(key).GetValue(null)).ToString("R", CultureInfo.InvariantCulture));
 		}
+		// The codes contain no spaces, so a space parts them.
+		PlayerPrefs.SetString("promosRedeemed", string.Join(" ", promoListHelper.promosRedeemed));
 		PlayerPrefs.SetString("savedAt", DateTime.UtcNow.ToString("o"));
 	}
 
@@ -410,6 +412,7 @@ public class global : MonoBehaviour
 			FieldInfo field = typeof(global).GetField(key);
 			field.SetValue(null, Convert.ChangeType(double.Parse(PlayerPrefs.GetString(key, "0"), CultureInfo.InvariantCulture), field.FieldType));
 		}
+		promoListHelper.promosRedeemed = PlayerPrefs.GetString("promosRedeemed", "").Split(' ', StringSplitOptions.RemoveEmptyEntries);
 	}
 
 	//production while closed: the seconds away, at most the hours that ascBGtime retains, at the

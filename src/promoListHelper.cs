@@ -1,6 +1,6 @@
 using UnityEngine;
 /// <summary>
-/// Static store of the promo codes and of the codes this session has redeemed.
+/// Static store of the promo codes and of the codes redeemed, which the save keeps.
 /// </summary>
 public class promoListHelper : MonoBehaviour
 {
@@ -11,7 +11,8 @@ public class promoListHelper : MonoBehaviour
 	public static string[] promos = new string[150];
 
 	/// <summary>
-	/// Starts empty and grows by one entry per successful redemption in promoRedeemBTN.
+	/// Starts as the save left it, empty in a new game, and grows by one entry per successful
+	/// redemption in promoRedeemBTN.
 	/// </summary>
 	public static string[] promosRedeemed = new string[0];
 

@@ -332,6 +332,15 @@ public class jobs
 		s.pressAll("RedeemBTN");
 		Assert.True(s.active("NotRedeemedOverlay"));
 		Assert.Equal(1, global.amtEventsSpawnable);
+
+		// the save keeps the redeemed code, so the next start refuses it too
+		s.send("OnApplicationQuit");
+		s = play.start(keepSave: true);
+		s.pressAll("MenuBTN", "ShopBTN");
+		s.type("PromoField", "coolpromo");
+		s.pressAll("RedeemBTN");
+		Assert.True(s.active("NotRedeemedOverlay"));
+		Assert.Equal(1, global.amtEventsSpawnable);
 	}
 
 	[Fact]

@@ -13,7 +13,6 @@ using UnityEngine;
 public static class play
 {
 	static readonly Dictionary<FieldInfo, object> fresh = new Dictionary<FieldInfo, object>();
-	static scene current;
 	public static readonly string save = Path.Combine(Path.GetTempPath(), "tests-playerprefs-" + Environment.ProcessId + ".txt");
 
 	static play()
@@ -30,15 +29,14 @@ public static class play
 	/// </summary>
 	public static scene start(bool keepSave = false)
 	{
-		if (current != null)
-			foreach (GameObject root in current.roots)
-				UnityEngine.Object.Destroy(root);
+		foreach (GameObject go in GameObject.all.ToArray())
+			UnityEngine.Object.Destroy(go);
 		foreach (KeyValuePair<FieldInfo, object> field in fresh)
 			field.Key.SetValue(null, field.Value);
 		if (!keepSave)
 			File.Delete(save);
 		Billing.Store.pays = false;
-		return current = new scene();
+		return new scene();
 	}
 
 	public static void pressAll(this scene s, params string[] names)

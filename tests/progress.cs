@@ -1,5 +1,6 @@
 using System;
 using System.Globalization;
+using System.IO;
 using UnityEngine;
 using Xunit;
 
@@ -46,6 +47,13 @@ public class progress
 		Assert.Equal(perSec, global.perSecAmount, 9);
 		Assert.Equal(click, global.clickAmount, 9);
 		Assert.Equal(100 * Math.Pow(1.15, 12), global.costFarmer, 9);
+
+		// the start goes on after a frame count too big to read, and its quit saves the tap
+		double before = global.bank;
+		Console.SetIn(new StringReader("tap 1 1\nframes 99999999999\nquit\n"));
+		Assert.Contains("commands:", play.printed(program.Main));
+		play.start(keepSave: true);
+		Assert.True(global.bank > before);
 	}
 
 	static void closeForTwoHours(scene s)
