@@ -19,37 +19,37 @@ public class promoRedeemBTN : MonoBehaviour, IPointerDownHandler, IPointerUpHand
 	/// </summary>
 	public void OnPointerUp(PointerEventData ped)
 	{
-		string text = this.promoEntered.text;
-		text = text.ToLower();
-		bool flag = false;
-		bool flag2 = false;
+		string enteredCode = this.promoEntered.text;
+		enteredCode = enteredCode.ToLower();
+		bool alreadyRedeemed = false;
+		bool isPromoCode = false;
 		// First checks whether this exact code was already redeemed, so each code pays out at most
 		// once per list.
 		for (int i = 0; i < promoListHelper.promosRedeemed.Length; i++)
 		{
-			if (text == promoListHelper.promosRedeemed[i])
+			if (enteredCode == promoListHelper.promosRedeemed[i])
 			{
-				flag = true;
+				alreadyRedeemed = true;
 			}
 		}
 		// The full list is scanned only for codes not yet redeemed.
-		if (!flag)
+		if (!alreadyRedeemed)
 		{
 			for (int j = 0; j < promoListHelper.promos.Length; j++)
 			{
-				if (text == promoListHelper.promos[j])
+				if (enteredCode == promoListHelper.promos[j])
 				{
-					flag2 = true;
+					isPromoCode = true;
 				}
 			}
 		}
 		// A valid new code grants one event spawn charge and is appended to the redeemed list.
 		// Unknown or repeat codes show the failure overlay.
-		if (!flag && flag2)
+		if (!alreadyRedeemed && isPromoCode)
 		{
 			global.amtEventsSpawnable++;
 			Array.Resize<string>(ref promoListHelper.promosRedeemed, promoListHelper.promosRedeemed.Length + 1);
-			promoListHelper.promosRedeemed[promoListHelper.promosRedeemed.Length - 1] = text;
+			promoListHelper.promosRedeemed[promoListHelper.promosRedeemed.Length - 1] = enteredCode;
 			this.OverlayRedeemed.SetActive(true);
 			return;
 		}
