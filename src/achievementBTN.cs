@@ -15,8 +15,8 @@ public class achievementBTN : MonoBehaviour, IPointerDownHandler, IPointerUpHand
 	/// </summary>
 	public void OnPointerUp(PointerEventData ped)
 	{
-		string name = this.upg.name;
-		if (name == "AutoTapIcon")
+		string iconName = this.upg.name;
+		if (iconName == "AutoTapIcon")
 		{
 			// A level is claimed only when the owned count meets the next level's requirement and
 			// the level is still below its MAX cap. After level 7 the requirement is -1, which any
@@ -29,7 +29,7 @@ public class achievementBTN : MonoBehaviour, IPointerDownHandler, IPointerUpHand
 				@global.recalculatePerSecIndiv();
 			}
 		}
-		else if (name == "FarmerIcon")
+		else if (iconName == "FarmerIcon")
 		{
 			if (achievementHelper.getReqAmountForNextLevel(@global.achFarmer) <= @global.amtFarmer && @global.achFarmer < @global.MAXachFarmer)
 			{
@@ -37,7 +37,7 @@ public class achievementBTN : MonoBehaviour, IPointerDownHandler, IPointerUpHand
 				@global.recalculatePerSecIndiv();
 			}
 		}
-		else if (name == "FarmIcon")
+		else if (iconName == "FarmIcon")
 		{
 			if (achievementHelper.getReqAmountForNextLevel(@global.achMoneyFarm) <= @global.amtMoneyFarm && @global.achMoneyFarm < @global.MAXachMoneyFarm)
 			{
@@ -45,7 +45,7 @@ public class achievementBTN : MonoBehaviour, IPointerDownHandler, IPointerUpHand
 				@global.recalculatePerSecIndiv();
 			}
 		}
-		else if (name == "MineIcon")
+		else if (iconName == "MineIcon")
 		{
 			if (achievementHelper.getReqAmountForNextLevel(@global.achMine) <= @global.amtMine && @global.achMine < @global.MAXachMine)
 			{
@@ -53,7 +53,7 @@ public class achievementBTN : MonoBehaviour, IPointerDownHandler, IPointerUpHand
 				@global.recalculatePerSecIndiv();
 			}
 		}
-		else if (name == "ResortIcon")
+		else if (iconName == "ResortIcon")
 		{
 			if (achievementHelper.getReqAmountForNextLevel(@global.achMoneyResort) <= @global.amtMoneyResort && @global.achMoneyResort < @global.MAXachMoneyResort)
 			{
@@ -61,7 +61,7 @@ public class achievementBTN : MonoBehaviour, IPointerDownHandler, IPointerUpHand
 				@global.recalculatePerSecIndiv();
 			}
 		}
-		else if (name == "BankIcon")
+		else if (iconName == "BankIcon")
 		{
 			if (achievementHelper.getReqAmountForNextLevel(@global.achBank) <= @global.amtBank && @global.achBank < @global.MAXachBank)
 			{
@@ -69,7 +69,7 @@ public class achievementBTN : MonoBehaviour, IPointerDownHandler, IPointerUpHand
 				@global.recalculatePerSecIndiv();
 			}
 		}
-		else if (name == "PrinterIcon")
+		else if (iconName == "PrinterIcon")
 		{
 			if (achievementHelper.getReqAmountForNextLevel(@global.achPrinter) <= @global.amtPrinter && @global.achPrinter < @global.MAXachPrinter)
 			{
@@ -77,7 +77,7 @@ public class achievementBTN : MonoBehaviour, IPointerDownHandler, IPointerUpHand
 				@global.recalculatePerSecIndiv();
 			}
 		}
-		else if (name == "CurrencyIcon")
+		else if (iconName == "CurrencyIcon")
 		{
 			if (achievementHelper.getReqAmountForNextLevel(@global.achCurrency) <= @global.amtCurrency && @global.achCurrency < @global.MAXachCurrency)
 			{
@@ -85,7 +85,7 @@ public class achievementBTN : MonoBehaviour, IPointerDownHandler, IPointerUpHand
 				@global.recalculatePerSecIndiv();
 			}
 		}
-		else if (name == "CountryIcon")
+		else if (iconName == "CountryIcon")
 		{
 			if (achievementHelper.getReqAmountForNextLevel(@global.achCountries) <= @global.amtCountries && @global.achCountries < @global.MAXachCountries)
 			{
@@ -93,7 +93,7 @@ public class achievementBTN : MonoBehaviour, IPointerDownHandler, IPointerUpHand
 				@global.recalculatePerSecIndiv();
 			}
 		}
-		else if (name == "ConverterIcon")
+		else if (iconName == "ConverterIcon")
 		{
 			if (achievementHelper.getReqAmountForNextLevel(@global.achConverter) <= @global.amtConverter && @global.achConverter < @global.MAXachConverter)
 			{
@@ -101,7 +101,7 @@ public class achievementBTN : MonoBehaviour, IPointerDownHandler, IPointerUpHand
 				@global.recalculatePerSecIndiv();
 			}
 		}
-		else if (name == "PortalIcon")
+		else if (iconName == "PortalIcon")
 		{
 			if (achievementHelper.getReqAmountForNextLevel(@global.achPortals) <= @global.amtPortals && @global.achPortals < @global.MAXachPortals)
 			{
@@ -109,7 +109,7 @@ public class achievementBTN : MonoBehaviour, IPointerDownHandler, IPointerUpHand
 				@global.recalculatePerSecIndiv();
 			}
 		}
-		else if (name == "mGenIcon" && achievementHelper.getReqAmountForNextLevel(@global.achMGen) <= @global.amtMGen && @global.achMGen < @global.MAXachMGen)
+		else if (iconName == "mGenIcon" && achievementHelper.getReqAmountForNextLevel(@global.achMGen) <= @global.amtMGen && @global.achMGen < @global.MAXachMGen)
 		{
 			@global.achMGen++;
 			@global.recalculatePerSecIndiv();

@@ -19,8 +19,7 @@ public class inappBuyBTN : MonoBehaviour, IPointerDownHandler, IPointerUpHandler
 	/// </summary>
 	public void OnPointerUp(PointerEventData ped)
 	{
-		string name = itemType.name;
-		string iconName = name;
+		string iconName = itemType.name;
 		if (iconName == "Buy10Icon")
 		{
 			global.doPurchase(0);

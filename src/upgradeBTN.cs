@@ -32,12 +32,12 @@ public class upgradeBTN : MonoBehaviour, IPointerDownHandler, IPointerUpHandler
 	/// </summary>
 	public void OnPointerUp(PointerEventData ped)
 	{
-		string tempString = upg.name;
+		string iconName = upg.name;
 
 		// Click levels run from 0 to 16 here, using prices click1 to click17. If MAXulClick is
 		// higher than 17, levels from 17 up match no branch, so nothing can be bought even below
 		// the cap.
-		if(tempString == "ClickIcon")
+		if(iconName == "ClickIcon")
 		{
 			// The cap is checked first so that the level never goes past MAXulClick. Level n costs
 			// click(n+1); for example, moving from level 3 to level 4 charges click4.
@@ -202,7 +202,7 @@ public class upgradeBTN : MonoBehaviour, IPointerDownHandler, IPointerUpHandler
 			}
 		}
 
-		else if(tempString == "AutoTapIcon")
+		else if(iconName == "AutoTapIcon")
 		{
 			// Auto-tap has branches for levels 0 to 7 only, so at most eight levels can be bought
 			// here whatever MAXulAutoTap says. The same eight-level layout is repeated for every
@@ -286,7 +286,7 @@ public class upgradeBTN : MonoBehaviour, IPointerDownHandler, IPointerUpHandler
 			}
 		}
 
-		else if(tempString == "FarmerIcon")
+		else if(iconName == "FarmerIcon")
 		{
 			// Same pattern as the other coin upgrades: check the cap, check that bank covers the
 			// next price, raise the level, charge it, then recalculate income.
@@ -367,7 +367,7 @@ public class upgradeBTN : MonoBehaviour, IPointerDownHandler, IPointerUpHandler
 			}
 		}
 
-		else if(tempString == "FarmIcon")
+		else if(iconName == "FarmIcon")
 		{
 			// Money farm follows the same cap, price, charge and recalculate steps, with prices
 			// farm1 to farm8.
@@ -448,7 +448,7 @@ public class upgradeBTN : MonoBehaviour, IPointerDownHandler, IPointerUpHandler
 			}
 		}
 
-		else if(tempString == "MineIcon")
+		else if(iconName == "MineIcon")
 		{
 			// Mine follows the same steps, with prices mine1 to mine8.
 			if(global.ulMine < global.MAXulMine)
@@ -528,7 +528,7 @@ public class upgradeBTN : MonoBehaviour, IPointerDownHandler, IPointerUpHandler
 			}
 		}
 
-		else if(tempString == "ResortIcon")
+		else if(iconName == "ResortIcon")
 		{
 			// Resort follows the same steps, with prices resort1 to resort8.
 			if(global.ulMoneyResort < global.MAXulMoneyResort)
@@ -608,7 +608,7 @@ public class upgradeBTN : MonoBehaviour, IPointerDownHandler, IPointerUpHandler
 			}
 		}
 
-		else if(tempString == "BankIcon")
+		else if(iconName == "BankIcon")
 		{
 			// global.ulBank is the bank upgrade level and global.bank is the coin balance. They
 			// are separate values, even though both appear in the same checks.
@@ -689,7 +689,7 @@ public class upgradeBTN : MonoBehaviour, IPointerDownHandler, IPointerUpHandler
 			}
 		}
 
-		else if(tempString == "PrinterIcon")
+		else if(iconName == "PrinterIcon")
 		{
 			// Printer follows the same steps, with prices printer1 to printer8.
 			if(global.ulPrinter < global.MAXulPrinter)
@@ -769,7 +769,7 @@ public class upgradeBTN : MonoBehaviour, IPointerDownHandler, IPointerUpHandler
 			}
 		}
 
-		else if(tempString == "CurrencyIcon")
+		else if(iconName == "CurrencyIcon")
 		{
 			// Currency follows the same steps, with prices currency1 to currency8.
 			if(global.ulCurrency < global.MAXulCurrency)
@@ -849,7 +849,7 @@ public class upgradeBTN : MonoBehaviour, IPointerDownHandler, IPointerUpHandler
 			}
 		}
 
-		else if(tempString == "CountryIcon")
+		else if(iconName == "CountryIcon")
 		{
 			// Countries follows the same steps, with prices country1 to country8.
 			if(global.ulCountries < global.MAXulCountries)
@@ -929,7 +929,7 @@ public class upgradeBTN : MonoBehaviour, IPointerDownHandler, IPointerUpHandler
 			}
 		}
 
-		else if(tempString == "ConverterIcon")
+		else if(iconName == "ConverterIcon")
 		{
 			// Converter follows the same steps, with prices converter1 to converter8.
 			if(global.ulConverter < global.MAXulConverter)
@@ -1009,7 +1009,7 @@ public class upgradeBTN : MonoBehaviour, IPointerDownHandler, IPointerUpHandler
 			}
 		}
 
-		else if(tempString == "PortalIcon")
+		else if(iconName == "PortalIcon")
 		{
 			// Portals follows the same steps, with prices portal1 to portal8.
 			if(global.ulPortals < global.MAXulPortals)
@@ -1089,7 +1089,7 @@ public class upgradeBTN : MonoBehaviour, IPointerDownHandler, IPointerUpHandler
 			}
 		}
 
-		else if(tempString == "mGenIcon")
+		else if(iconName == "mGenIcon")
 		{
 			// The icon name starts with a lowercase "m" and must be matched as written.
 			if(global.ulMGen < global.MAXulMGen)
@@ -1169,7 +1169,7 @@ public class upgradeBTN : MonoBehaviour, IPointerDownHandler, IPointerUpHandler
 			}
 		}
 
-		else if(tempString == "BGRateIcon")
+		else if(iconName == "BGRateIcon")
 		{
 			// Ascension upgrades are paid from ascPoints, not from the coin bank, and their price
 			// comes from a getter instead of a fixed list of fields. These branches do not check
@@ -1189,7 +1189,7 @@ public class upgradeBTN : MonoBehaviour, IPointerDownHandler, IPointerUpHandler
 			}
 		}
 
-		else if(tempString == "BGTimeIcon")
+		else if(iconName == "BGTimeIcon")
 		{
 			if(global.ascBGtime < global.MAXascBGtime)
 			{
@@ -1203,7 +1203,7 @@ public class upgradeBTN : MonoBehaviour, IPointerDownHandler, IPointerUpHandler
 			}
 		}
 
-		else if(tempString == "AchievementIcon")
+		else if(iconName == "AchievementIcon")
 		{
 			if(global.ascAchievement < global.MAXascAchievement)
 			{
@@ -1220,7 +1220,7 @@ public class upgradeBTN : MonoBehaviour, IPointerDownHandler, IPointerUpHandler
 			}
 		}
 
-		else if(tempString == "UpPercentIcon")
+		else if(iconName == "UpPercentIcon")
 		{
 			if(global.ascUpgradePercentage < global.MAXascUpgradePercentage)
 			{
@@ -1237,7 +1237,7 @@ public class upgradeBTN : MonoBehaviour, IPointerDownHandler, IPointerUpHandler
 			}
 		}
 
-		else if(tempString == "EventRateIcon")
+		else if(iconName == "EventRateIcon")
 		{
 			if(global.ascEventRate < global.MAXascEventRate)
 			{
@@ -1251,7 +1251,7 @@ public class upgradeBTN : MonoBehaviour, IPointerDownHandler, IPointerUpHandler
 			}
 		}
 
-		else if(tempString == "EventTimeIcon")
+		else if(iconName == "EventTimeIcon")
 		{
 			if(global.ascEventTime < global.MAXascEventTime)
 			{
@@ -1265,7 +1265,7 @@ public class upgradeBTN : MonoBehaviour, IPointerDownHandler, IPointerUpHandler
 			}
 		}
 
-		else if(tempString == "TapPercentIcon")
+		else if(iconName == "TapPercentIcon")
 		{
 			if(global.ascTapRate < global.MAXascTapRate)
 			{
@@ -1282,7 +1282,7 @@ public class upgradeBTN : MonoBehaviour, IPointerDownHandler, IPointerUpHandler
 			}
 		}
 
-		else if(tempString == "DoubleTapIcon")
+		else if(iconName == "DoubleTapIcon")
 		{
 			if(global.ascDoubleTaps < global.MAXascDoubleTaps)
 			{
