@@ -13,11 +13,11 @@ public class BGacceptBTN : MonoBehaviour, IPointerDownHandler, IPointerUpHandler
         Overlay.SetActive(false);
         // Queues an interstitial on about 3% of closes: only when the roll falls between 0.5 and
         // 0.53 inclusive.
-        double roll = @global.rand.NextDouble();
+        double roll = global.rand.NextDouble();
         int num = roll >= 0.5 && roll <= 0.53 ? 1 : 0;
         if (num == 0)
             return;
-        @global.doShowInterstitialWhenReady = true;
-        @global.framesUntilInterstitial = -1L;
+        global.doShowInterstitialWhenReady = true;
+        global.framesUntilInterstitial = -1L;
     }
 }
