@@ -14,8 +14,7 @@ public class BGacceptBTN : MonoBehaviour, IPointerDownHandler, IPointerUpHandler
         // Queues an interstitial on about 3% of closes: only when the roll falls between 0.5 and
         // 0.53 inclusive.
         double roll = global.rand.NextDouble();
-        int num = roll >= 0.5 && roll <= 0.53 ? 1 : 0;
-        if (num == 0)
+        if (!(roll >= 0.5 && roll <= 0.53))
             return;
         global.doShowInterstitialWhenReady = true;
         global.framesUntilInterstitial = -1L;

@@ -20,8 +20,8 @@ public class mainMenuBTN : MonoBehaviour, IPointerDownHandler, IPointerUpHandler
 		this.mainCanvas.enabled = false;
 		// The window 0.5 to 0.505 gives about a 0.5% chance per tap of requesting an interstitial.
 		// The -1 countdown marks it as not timed.
-		double num = global.rand.NextDouble();
-		if (num > 0.5 && num < 0.505)
+		double roll = global.rand.NextDouble();
+		if (roll > 0.5 && roll < 0.505)
 		{
 			global.doShowInterstitialWhenReady = true;
 			global.framesUntilInterstitial = -1L;
