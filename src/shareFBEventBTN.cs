@@ -28,14 +28,14 @@ public class shareFBEventBTN : MonoBehaviour, IPointerDownHandler, IPointerUpHan
 	/// </summary>
 	public void OnPointerUp(PointerEventData ped)
 	{
-		string text = "https://www.facebook.com/sharer.php?u=https%3A%2F%2Fplay.google.com%2Fstore%2Fapps%2Fdetails%3Fid%3Dcom.quanorio.cashclicker&quote=I%20made%20";
-		string text2 = "%20%24%20in%20this%20awesome%20game%21";
-		string text3 = global.prettify(global.allAscensionBank);
+		string urlPrefix = "https://www.facebook.com/sharer.php?u=https%3A%2F%2Fplay.google.com%2Fstore%2Fapps%2Fdetails%3Fid%3Dcom.quanorio.cashclicker&quote=I%20made%20";
+		string urlSuffix = "%20%24%20in%20this%20awesome%20game%21";
+		string total = global.prettify(global.allAscensionBank);
 		// The total is spliced into an already-encoded query, so spaces and dots are
 		// percent-encoded by hand. Other characters returned by prettify pass through unencoded.
-		text3 = text3.Replace(" ", "%20");
-		text3 = text3.Replace(".", "%2E");
-		string url = text + text3 + text2;
+		total = total.Replace(" ", "%20");
+		total = total.Replace(".", "%2E");
+		string url = urlPrefix + total + urlSuffix;
 		Application.OpenURL(url);
 		this.Overlay.SetActive(false);
 		// Reward tables are identical to rateEventBTN, so a change to one should be copied to the

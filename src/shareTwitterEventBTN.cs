@@ -28,14 +28,14 @@ public class shareTwitterEventBTN : MonoBehaviour, IPointerDownHandler, IPointer
 	/// </summary>
 	public void OnPointerUp(PointerEventData ped)
 	{
-		string text = "https://twitter.com/intent/tweet?text=I%20made%20";
-		string text2 = "%20%24%20in%20this%20awesome%20game%21%20%23MoneyTreeClicker&url=https%3A%2F%2Fplay.google.com%2Fstore%2Fapps%2Fdetails%3Fid%3Dcom.quanorio.cashclicker";
-		string text3 = global.prettify(global.allAscensionBank);
+		string urlPrefix = "https://twitter.com/intent/tweet?text=I%20made%20";
+		string urlSuffix = "%20%24%20in%20this%20awesome%20game%21%20%23MoneyTreeClicker&url=https%3A%2F%2Fplay.google.com%2Fstore%2Fapps%2Fdetails%3Fid%3Dcom.quanorio.cashclicker";
+		string total = global.prettify(global.allAscensionBank);
 		// Only spaces and dots are encoded, because the prefix and suffix strings are already
 		// percent-encoded.
-		text3 = text3.Replace(" ", "%20");
-		text3 = text3.Replace(".", "%2E");
-		string url = text + text3 + text2;
+		total = total.Replace(" ", "%20");
+		total = total.Replace(".", "%2E");
+		string url = urlPrefix + total + urlSuffix;
 		Application.OpenURL(url);
 		this.Overlay.SetActive(false);
 		// Reward tables match rateEventBTN and shareFBEventBTN, at double the values in
