@@ -1,7 +1,7 @@
 using Xunit;
 
 /// <summary>
-/// The rules that the jobs rest on: money's display form, the tap's tiers, the boosts, the event
+/// The rules that the game rests on: money's display form, the tap's tiers, the boosts, the event
 /// countdown and the video reload.
 /// </summary>
 public class rules

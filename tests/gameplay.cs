@@ -5,9 +5,10 @@ using GoogleMobileAds.Api;
 using Xunit;
 
 /// <summary>
-/// One test a job, through the scene as the start builds it and the buttons as a player presses them.
+/// One test for each thing the game does, through the scene as the start builds it and the buttons
+/// as a player presses them.
 /// </summary>
-public class jobs
+public class gameplay
 {
 	[Fact]
 	public void tapEarnsPlaysAndFliesAParticle()
