@@ -83,15 +83,15 @@ public class ascUpgradeHelper : MonoBehaviour {
 	/// </summary>
 	public static double getUpgradePercentageBoost(){
 		double boost = 1; //add this to the upgrades as a multiplier
-		double sy_mult_things = 0;
-		sy_mult_things = global.ulClick + global.ulAutoTap + global.ulFarmer + global.ulMoneyFarm + global.ulMine + global.ulMoneyResort + global.ulBank + global.ulPrinter + global.ulCurrency + global.ulCountries + global.ulConverter + global.ulPortals + global.ulMGen;
+		double addedBoost = 0;
+		addedBoost = global.ulClick + global.ulAutoTap + global.ulFarmer + global.ulMoneyFarm + global.ulMine + global.ulMoneyResort + global.ulBank + global.ulPrinter + global.ulCurrency + global.ulCountries + global.ulConverter + global.ulPortals + global.ulMGen;
 		// Example: ul levels totalling 40 with ascUpgradePercentage 2 give 40 / 100 * 1 = 0.4, so
 		// the boost is 1.4.
-		sy_mult_things/= 100;
+		addedBoost/= 100;
 		// Dividing by 2.0 keeps this in floating point even when ascUpgradePercentage is an
 		// integer.
-		sy_mult_things *= global.ascUpgradePercentage/ 2.0;
-		boost += sy_mult_things;
+		addedBoost *= global.ascUpgradePercentage/ 2.0;
+		boost += addedBoost;
 		return boost;
 	}
 	public static double getEventRatePrice(){
